@@ -27,10 +27,9 @@ namespace WpfApplication1
                 if (calendarButtonContent != null)
                 {
                     // Disables a day if it falls on a weekend or in the current month or the month
-                    // two ahead. Only the month is compared, not the year. Month + 2 is not
-                    // wrapped, so in November and December no second month is blocked.
+                    // two ahead. Only the month is compared, not the year.
                     if (!(calendarButtonContent.Date.DayOfWeek != DayOfWeek.Saturday && calendarButtonContent.Date.DayOfWeek != DayOfWeek.Sunday
-                        && calendarButtonContent.Date.Month != DateTime.Now.Month && calendarButtonContent.Date.Month != DateTime.Now.Month +2))
+                        && calendarButtonContent.Date.Month != DateTime.Now.Month && calendarButtonContent.Date.Month != DateTime.Now.AddMonths(2).Month))
                     {
                         calendarButtonContent.IsEnabled = false;
 
